@@ -1,0 +1,6 @@
+namespace MIROVIA.Services.LY.Model.WxYsPay
+{
+    class WxYsPayModel
+    {
+    }
+}

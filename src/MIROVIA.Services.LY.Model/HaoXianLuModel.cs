@@ -1,0 +1,7 @@
+namespace MIROVIA.Services.LY.Model
+{
+    public class HaoXianLuModel
+    {
+
+    }
+}

@@ -1,0 +1,8 @@
+namespace MIROVIA.Services.LY.Model
+{
+    public class PingTu:Base
+    {
+
+    }
+
+}
