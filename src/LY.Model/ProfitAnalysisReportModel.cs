@@ -1,4 +1,3 @@
-using LY.Core.ExecuteExcel;
 
 namespace MIROVIA.Services.LY.Model
 {

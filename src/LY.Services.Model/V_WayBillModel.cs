@@ -1,4 +1,3 @@
-using ApiTool.SDK.Mapping;
 using System.Collections.Generic;
 
 namespace MIROVIA.Services.LY.Model

@@ -1,4 +1,3 @@
-using ApiTool.SDK.Mapping;
 
 namespace MIROVIA.Services.LY.Model
 {

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 
-using ZQTMSModel;
-using ZQTMSUtility;
 
 namespace MIROVIA.Services.LY.Model
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Xml;
-using ZQTMSModel;
-using ZQTMSUtility;
 
 namespace MIROVIA.Services.LY.Model
 {

@@ -1,5 +1,3 @@
-using ZQTMSModel;
-using ZQTMSUtility;
 
 namespace MIROVIA.Services.LY.Model
 {

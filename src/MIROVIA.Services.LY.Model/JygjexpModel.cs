@@ -288,6 +288,6 @@ namespace MIROVIA.Services.LY.Model
         /// <summary>
         /// 体积信息
         /// </summary>
-        public List<ApiOrderVolume> apiOrderVolumeList { get; set; }
+        public List<JygjexpWayBillVolume> apiOrderVolumeList { get; set; }
     }
 }

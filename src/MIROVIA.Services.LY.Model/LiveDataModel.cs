@@ -1,7 +1,5 @@
 using System;
 
-using ZQTMSModel;
-using ZQTMSUtility;
 
 namespace MIROVIA.Services.LY.Model
 {

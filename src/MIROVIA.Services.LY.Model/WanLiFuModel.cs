@@ -1,8 +1,5 @@
 using System.Collections.Generic;
  
-using ZQTMSModel;
-using ZQTMSUtility;
-using ZQTMSDataAccess;
 
 namespace MIROVIA.Services.LY.Model
 {

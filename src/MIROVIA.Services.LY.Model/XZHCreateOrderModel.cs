@@ -11,7 +11,7 @@ namespace MIROVIA.Services.LY.Model
         /// <summary>
         /// 订单数据
         /// </summary>
-        public List<XZHOrderDatas> datas { get; set; }
+        public List<K5OrderDatas> datas { get; set; }
     }
     public class XZHAuthorizationModel
     {

@@ -71,7 +71,7 @@ namespace MIROVIA.Services.LY.Model
         /// <summary>
         /// 收件人信息
         /// </summary>
-        public XZHRecipient Recipient { get; set; }
+        public K5Recipient Recipient { get; set; }
         /// <summary>
         /// 付款方式信息
         /// </summary>
@@ -83,7 +83,7 @@ namespace MIROVIA.Services.LY.Model
         /// <summary>
         /// 订单包裹体积集合
         /// </summary>
-        public List<XZHVolume> Volumes { get; set; }
+        public List<K5Volume> Volumes { get; set; }
     }
     public class XZHFeePayData
     {

@@ -10,4 +10,11 @@ namespace MIROVIA.Services.LY.Model
 
 
    
+    public class Phone_info
+    {
+        public string phoneNumber { get; set; }
+        public string purePhoneNumber { get; set; }
+        public string countryCode { get; set; }
+        public Watermark watermark { get; set; }
+    }
 }

@@ -1,4 +1,3 @@
-using Formula.DiPai.Model;
 using System.Collections.Generic;
 
 namespace MIROVIA.Services.LY.Model

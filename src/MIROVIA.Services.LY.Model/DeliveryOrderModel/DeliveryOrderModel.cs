@@ -1,5 +1,3 @@
-using Formula.DiPai.EnumModel;
-using Formula.DiPai.Model;
 using System.Collections.Generic;
 
 namespace MIROVIA.Services.LY.Model

@@ -1,4 +1,3 @@
-using Formula.DiPai.Model;
 namespace MIROVIA.Services.LY.Model
 {
     /// <summary>

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 
 namespace MIROVIA.Services.LY.Model {
-    using Formula.DiPai.EnumModel;
-    using Formula.DiPai.Model;
 
     public class ProblemWaybillModel : BaseModel {
 

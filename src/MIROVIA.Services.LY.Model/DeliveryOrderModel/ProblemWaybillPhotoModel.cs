@@ -1,6 +1,4 @@
 namespace MIROVIA.Services.LY.Model {
-    using Formula.DiPai.EnumModel;
-    using Formula.DiPai.Model;
 
     /// <summary>
     /// 问题件照片

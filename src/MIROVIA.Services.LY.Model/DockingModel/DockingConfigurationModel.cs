@@ -1,5 +1,4 @@
 using System;
-using Formula.DiPai.Model;
 
 namespace MIROVIA.Services.LY.Model {
     public class DockingConfigurationModel {

@@ -21,6 +21,11 @@ namespace MIROVIA.Services.LY.Model.BD
         public string err_msg;
 
         /// <summary>
+        /// 腾讯云验证码服务地址
+        /// </summary>
+        public static string ApiUrl { get; set; } = "https://api.tencentcloudapi.com";
+
+        /// <summary>
         /// 腾讯云验证码
         /// </summary>
         /// <param name="aid"></param>
@@ -31,7 +36,7 @@ namespace MIROVIA.Services.LY.Model.BD
         /// <returns></returns>
         public static TencentVerifyModel GetTencentVerifyResult(string aid,string AppSecretKey,string Ticket,string Randstr,string UserIP)
         {
-            string api = string.Format("https://api.tencentcloudapi.com?aid={0}&AppSecretKey={1}&Ticket={2}&Randstr={3}&UserIP={4}", aid, AppSecretKey, Ticket, Randstr, UserIP);
+            string api = ApiUrl + string.Format("?aid={0}&AppSecretKey={1}&Ticket={2}&Randstr={3}&UserIP={4}", aid, AppSecretKey, Ticket, Randstr, UserIP);
             WebRequest request = WebRequest.Create(api);
             WebResponse response = request.GetResponse();
             StreamReader sr = new StreamReader(response.GetResponseStream());

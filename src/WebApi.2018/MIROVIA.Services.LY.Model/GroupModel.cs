@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using MIROVIA.SIPS.Entity.Attribute;
 
 namespace MIROVIA.Services.LY.Model
 {

@@ -1,5 +1,4 @@
 using System;
-using MIROVIA.SIPS.Entity.Attribute;
 
 namespace MIROVIA.Services.LY.Model
 {

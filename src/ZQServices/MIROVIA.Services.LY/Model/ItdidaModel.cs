@@ -658,4 +658,12 @@ namespace MIROVIA.Services.LY.Model
         /// </summary>
         public string zhuanDanHao { get; set; }
     }
+
+    public class FreightPersonInfo
+    {
+    }
+
+    public class TaxPersonInfo
+    {
+    }
 }

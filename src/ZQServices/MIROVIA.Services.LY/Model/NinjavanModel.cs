@@ -60,6 +60,26 @@ namespace MIROVIA.Services.LY.Model
     }
 
     /// <summary>
+    /// 收件人
+    /// </summary>
+    public class To : From
+    {
+    }
+
+    /// <summary>
+    /// 地址
+    /// </summary>
+    public class Address
+    {
+        public string address1 { get; set; }
+        public string address2 { get; set; }
+        public string city { get; set; }
+        public string state { get; set; }
+        public string country { get; set; }
+        public string postcode { get; set; }
+    }
+
+    /// <summary>
     /// 揽件调度时间
     /// </summary>
     public class Pickup_timeslot
