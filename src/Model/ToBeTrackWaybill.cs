@@ -42,8 +42,8 @@ namespace MIROVIA.Services.LY.Model
     /// </summary>
     public class RegisterReturnData
     {
-        List<RegisterData> accepted { get; set; }
-        List<RegisterErrorData> rejected { get; set; }
+        public List<RegisterData> accepted { get; set; }
+        public List<RegisterErrorData> rejected { get; set; }
     }
     /// <summary>
     /// 错误运单数据

@@ -66,5 +66,25 @@ namespace MIROVIA.Services.LY.Model.Tests
             Assert.Equal(30.5m, Assert.Single(data.volumes).prelength);
             Assert.Equal(12.5, data.TotalWeight);
         }
+
+        [Fact]
+        public void RegisterAnswerKeepsAcceptedAndRejectedWaybills()
+        {
+            var answer = JsonConvert.DeserializeObject<RegisterReturnModel>(
+                "{\"code\":0,\"data\":{\"accepted\":[{\"number\":\"RR123\",\"carrier\":3011}],\"rejected\":[{\"number\":\"XX9\",\"error\":{\"code\":\"-18019901\"}}]}}");
+
+            Assert.Equal("RR123", Assert.Single(answer.data.accepted).number);
+            Assert.Equal("-18019901", Assert.Single(answer.data.rejected).error.code);
+        }
+
+        [Fact]
+        public void WaybillFieldsReadFromJsonKeepTheirValues()
+        {
+            var order = JsonConvert.DeserializeObject<ItdidaModel>("{\"shouJianRenShouJi\":\"013800138000\"}");
+            var row = JsonConvert.DeserializeObject<WayBillExportModel>("{\"VolumeS_R\":0.125}");
+
+            Assert.Equal("013800138000", order.shouJianRenShouJi);
+            Assert.Equal(0.125m, row.VolumeS_R);
+        }
     }
 }

@@ -23,7 +23,7 @@ namespace MIROVIA.Services.LY.Model
         /// <summary>
         /// 实际体积
         /// </summary>
-        public decimal VolumeS_R { get; }
+        public decimal VolumeS_R { get; set; }
 
         /// <summary>
         /// 账单重量

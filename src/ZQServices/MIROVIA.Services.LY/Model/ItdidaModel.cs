@@ -474,7 +474,7 @@ namespace MIROVIA.Services.LY.Model
         /// <summary>
         /// 收件人手机
         /// </summary>
-        public int shouJianRenShouJi { get; set; }
+        public string shouJianRenShouJi { get; set; }
 
         /// <summary>
         /// 收件人姓名
