@@ -38,8 +38,8 @@ namespace MIROVIA.Services.LY.Model.BD
         {
             string api = ApiUrl + string.Format("?aid={0}&AppSecretKey={1}&Ticket={2}&Randstr={3}&UserIP={4}", aid, AppSecretKey, Ticket, Randstr, UserIP);
             WebRequest request = WebRequest.Create(api);
-            WebResponse response = request.GetResponse();
-            StreamReader sr = new StreamReader(response.GetResponseStream());
+            using WebResponse response = request.GetResponse();
+            using StreamReader sr = new StreamReader(response.GetResponseStream());
             string result = sr.ReadToEnd();
             TencentVerifyModel model = Newtonsoft.Json.JsonConvert.DeserializeObject<TencentVerifyModel>(result);
             return model;
